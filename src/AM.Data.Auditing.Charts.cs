@@ -1,0 +1,10 @@
+namespace AM.Data.Auditing.Charts
+{
+    public interface IEnvironmentChangesChart
+    {
+    }
+
+    public class EnvironmentChangesChart : IEnvironmentChangesChart
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace AM.Data.Auditing.Reader
+{
+    public interface IAuditingLogReader
+    {
+    }
+
+    public class AuditingLogReader : IAuditingLogReader
+    {
+    }
+}

@@ -1,0 +1,18 @@
+namespace AM.Data.Manager.Changes.Status
+{
+    public interface IItemStatusWriter
+    {
+    }
+
+    public class ItemStatusWriter : IItemStatusWriter
+    {
+    }
+
+    public interface IItemStatusReader
+    {
+    }
+
+    public class ItemStatusReader : IItemStatusReader
+    {
+    }
+}

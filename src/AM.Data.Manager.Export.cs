@@ -1,0 +1,10 @@
+namespace AM.Data.Manager.Export
+{
+    public interface IEnvironmentExportService
+    {
+    }
+
+    public class EnvironmentExportService : IEnvironmentExportService
+    {
+    }
+}

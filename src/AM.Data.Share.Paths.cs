@@ -1,0 +1,10 @@
+namespace AM.Data.Share.Paths
+{
+    public interface IAmSharePath
+    {
+    }
+
+    public class AmSharePath : IAmSharePath
+    {
+    }
+}
